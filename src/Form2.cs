@@ -59,16 +59,15 @@ namespace WindowsApplication1
 
         private void Form2_Load(object sender, EventArgs e)
         {
-            // Strips every quote from the full command line, so any arguments after the program
-            // path remain part of the string.
-            string filePath = Environment.CommandLine.Replace("\"", "");
+            // The program's own path, so arguments and the working folder don't move the help file.
+            string filePath = Application.ExecutablePath;
             filePath = System.IO.Path.GetDirectoryName(filePath);
             System.IO.FileStream fs;
             try
             {
                 // A missing or locked file shows the fallback message in place of the help text
                 // instead of raising an error.
-                fs = new System.IO.FileStream(filePath + "\\bangzhu.pbz", System.IO.FileMode.Open);
+                fs = new System.IO.FileStream(filePath + "\\bangzhu.pbz", System.IO.FileMode.Open, System.IO.FileAccess.Read);
             }
             catch (Exception)
             {

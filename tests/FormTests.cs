@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using WindowsApplication1;
 using Xunit;
@@ -73,6 +75,24 @@ public class FormTests
     public void HelpShowsTheHelpFile()
     {
         Assert.Equal(File.ReadAllText(HelpFile), HelpText());
+    }
+
+    // Runs HelpShowsTheHelpFile again in a child of this exe whose command line holds an
+    // argument with slashes (the filter that selects it); Form2 must still find the file.
+    [Fact]
+    public void HelpIgnoresAnArgumentWithASlash()
+    {
+        var start = new ProcessStartInfo("mono", $"\"{Assembly.GetEntryAssembly().Location}\" -noColor -filter /*/*/*/HelpShowsTheHelpFile")
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true
+        };
+        using (Process child = Process.Start(start))
+        {
+            string output = child.StandardOutput.ReadToEnd();
+            child.WaitForExit();
+            Assert.Contains("Total: 1, Errors: 0, Failed: 0", output);
+        }
     }
 
     [Fact]
