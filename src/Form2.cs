@@ -60,14 +60,13 @@ namespace WindowsApplication1
         private void Form2_Load(object sender, EventArgs e)
         {
             // The program's own path, so arguments and the working folder don't move the help file.
-            string filePath = Application.ExecutablePath;
-            filePath = System.IO.Path.GetDirectoryName(filePath);
+            string folder = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
             System.IO.FileStream fs;
             try
             {
                 // A missing or locked file shows the fallback message in place of the help text
                 // instead of raising an error.
-                fs = new System.IO.FileStream(filePath + "\\bangzhu.pbz", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                fs = new System.IO.FileStream(folder + "\\bangzhu.pbz", System.IO.FileMode.Open, System.IO.FileAccess.Read);
             }
             catch (Exception)
             {
@@ -76,11 +75,11 @@ namespace WindowsApplication1
             }
             // Reads the whole file in one buffer; lengths over the int range throw an overflow
             // exception.
-            byte[] temp = new byte[checked((int)(fs.Length - 1L) + 1)];
-            fs.Read(temp, 0, temp.Length);
+            byte[] contents = new byte[checked((int)fs.Length)];
+            fs.Read(contents, 0, contents.Length);
             fs.Close();
             // Decoded with the system ANSI code page, so the file must be saved in that encoding.
-            TextBox1.Text = System.Text.Encoding.Default.GetString(temp);
+            TextBox1.Text = System.Text.Encoding.Default.GetString(contents);
         }
     }
 }
