@@ -44,7 +44,7 @@ namespace WindowsApplication1
             // Label1
             // 
             Label1.Dock = DockStyle.Fill;
-            Label1.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            Label1.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             Label1.Location = new System.Drawing.Point(0, 0);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(312, 133);
