@@ -20,7 +20,7 @@ namespace WindowsApplication1
         }
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
-        public Form1() : base()
+        public Form1()
         {
             InitializeComponent();
         }

@@ -17,7 +17,7 @@ namespace WindowsApplication1
         }
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
-        public Form2() : base()
+        public Form2()
         {
             Load += Form2_Load;
             InitializeComponent();

@@ -22,7 +22,7 @@ namespace WindowsApplication1
         }
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
-        public Form3() : base()
+        public Form3()
         {
             InitializeComponent();
         }

@@ -21,7 +21,7 @@ namespace WindowsApplication1
         }
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
-        public Form4() : base()
+        public Form4()
         {
             // Subscribed before InitializeComponent, but the handler only runs when the form
             // loads, so the controls already exist by then.
